@@ -1,0 +1,10 @@
+/*
+ * One collected lead.
+ */
+namespace Obsalin
+{
+    public class Lead
+    {
+    }
+
+}

@@ -1,0 +1,10 @@
+/*
+ * The user data that OlxUser wraps.
+ */
+namespace Obsalin
+{
+    public class OlxUserData
+    {
+    }
+
+}
