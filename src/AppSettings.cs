@@ -29,7 +29,7 @@ public class AppSettings
     private int _intervalListMax;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int _intervalnextPageMin;
+    private int _intervalNextPageMin;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private int _intervalNextPageMax;
@@ -97,8 +97,8 @@ public class AppSettings
 
     public int IntervalNextPageMin
     {
-        get => _intervalnextPageMin;
-        set => _intervalnextPageMin = value;
+        get => _intervalNextPageMin;
+        set => _intervalNextPageMin = value;
     }
 
     public int IntervalNextPageMax
